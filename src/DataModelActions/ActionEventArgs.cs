@@ -1,0 +1,8 @@
+namespace torneTec.HostCoreServer.DataModelActions
+{
+    using System;
+
+    internal class ActionEventArgs : EventArgs
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace torneTec.HostCoreServer.DataModelActions
+{
+    internal enum ActionTarget
+    {
+        Channel,
+    }
+}

@@ -1,0 +1,8 @@
+namespace torneTec.HostCoreServer.HWSystem
+{
+    internal enum ProcessorState
+    {
+        Stopped,
+        Running,
+    }
+}

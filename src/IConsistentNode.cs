@@ -1,0 +1,9 @@
+namespace torneTec.HostCoreServer
+{
+    internal interface IConsistentNode
+    {
+        bool Contains(IConsistentValue value);
+
+        void Add(IConsistentValue value);
+    }
+}
