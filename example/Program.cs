@@ -25,6 +25,8 @@ namespace torneTec.HostCoreServer.Example
                 button.Value = true;
                 Console.WriteLine($"{button.Name} reads {button.Value} afterwards");
             }
+
+            Console.WriteLine($"DS1645 texts: {DS1645ResX.Channel_Name_1_Idle} / {DS1645ResX.Channel_Desc_1_Idle} / {DS1645ResX.SigRear_HWT_1_Digital}");
         }
     }
 }
