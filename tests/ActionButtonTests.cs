@@ -3,7 +3,6 @@ namespace torneTec.HostCoreServer.Tests
     using System;
     using System.Collections.Generic;
     using torneTec.HostCoreServer;
-    using torneTec.HostCoreServer.DataModelActions;
     using torneTec.HostCoreServer.HWSystem;
     using torneTec.HostCoreServer.HWSystem.Plugin;
     using Xunit;
